@@ -1,3 +1,4 @@
+using System.Globalization;
 using UnityEngine;
 using TMPro;
 
@@ -17,7 +18,7 @@ public class Calculator : MonoBehaviour
     void Update()
     {
         // Runs every frame, so the display follows each edit.
-        if (float.TryParse(radius.text, out float r))
+        if (float.TryParse(radius.text, NumberStyles.Float, CultureInfo.InvariantCulture, out float r))
         {
             float d = 2f * r;
             // Ring length at radius r + 3/16, divided by a 3/8 block width. For example, r = 1
